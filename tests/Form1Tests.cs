@@ -30,11 +30,11 @@ namespace USBISS_MD03_VB.Tests
 
         private void Start(string standInArgs = "")
         {
-            string stubs = AppContext.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(stubs, "stubs")))
-                stubs = Path.GetDirectoryName(stubs.TrimEnd('/'));
+            string root = AppContext.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(root, "stubs")))
+                root = Path.GetDirectoryName(root.TrimEnd('/'));
             standIn = Process.Start(new ProcessStartInfo("python3",
-                $"{stubs}/stubs/usbiss_md03.py --link {link} --log {log} {standInArgs}") { UseShellExecute = false });
+                $"{root}/stubs/usbiss_md03.py --link {link} --log {log} {standInArgs}") { UseShellExecute = false });
             while (!File.Exists(link))
                 Thread.Sleep(20);
             form = new TestApplication().CreateMainForm();

@@ -51,19 +51,23 @@ namespace USBISS_MD03_VB
                 // The port is opened at 19200 baud with two stop bits; the USB-ISS link is set to
                 // these framing values.
                 USB_ISS = MyProject.Computer.Ports.OpenSerialPort(ComboBoxComPort.Text, 19200, Parity.None, 8, StopBits.Two);
+
+                USB_ISS.ReadTimeout = 100;
+
+                setUsbIssMode();
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
+                // A port that does not open or answer the mode command leaves the timer and
+                // controls disabled, so nothing is written to it.
+                Timer1.Enabled = false;
+                CheckBoxDirection.Enabled = false;
+                TrackBarMD03Accel.Enabled = false;
+                TrackBarMD03Speed.Enabled = false;
                 ProjectData.ClearProjectError();
-                // An unopened port leaves the timer and controls disabled, so nothing is written
-                // to it.
                 return;
             }
-
-            USB_ISS.ReadTimeout = 100;
-
-            setUsbIssMode();
 
             Timer1.Enabled = true;
             CheckBoxDirection.Enabled = true;
@@ -72,20 +76,30 @@ namespace USBISS_MD03_VB
         }
 
         /// <summary>
-        /// Runs on every Timer1 tick and does one blocking request/reply per call, so a tick costs
-        /// up to six reads of ReadTimeout (100 ms) each when the board does not answer.
+        /// Runs on every Timer1 tick and does one blocking request/reply per call; the first reply
+        /// that does not come within ReadTimeout (100 ms) ends the tick.
         /// </summary>
         private void displayData(object sender, EventArgs e)
         {
-            LabelUsbIssVersion.Text = Conversions.ToString(usbIssSoftwareValue());
-            LabelMD03SoftwareVersion.Text = Conversions.ToString(MD03SoftwareVersion());
-            LabelMD03Temp.Text = Conversions.ToString(MD03Temperature());
-            LabelMD03MotorCurrent.Text = Conversions.ToString(MD03MotorCurrent());
+            try
+            {
+                LabelUsbIssVersion.Text = Conversions.ToString(usbIssSoftwareValue());
+                LabelMD03SoftwareVersion.Text = Conversions.ToString(MD03SoftwareVersion());
+                LabelMD03Temp.Text = Conversions.ToString(MD03Temperature());
+                LabelMD03MotorCurrent.Text = Conversions.ToString(MD03MotorCurrent());
 
-            LabelMD03Speed.Text = Conversions.ToString(setMD03Speed());
-            LabelMD03Accel.Text = Conversions.ToString(setMD03Acceleration());
+                LabelMD03Speed.Text = Conversions.ToString(setMD03Speed());
+                LabelMD03Accel.Text = Conversions.ToString(setMD03Acceleration());
 
-            SetMD03Direction();
+                SetMD03Direction();
+            }
+            catch (TimeoutException ex)
+            {
+                // readBytes has closed the port and stopped the timer; no label shows the reply that
+                // did not come.
+                ProjectData.SetProjectError(ex);
+                ProjectData.ClearProjectError();
+            }
         }
 
         private void setUsbIssMode()
@@ -101,7 +115,8 @@ namespace USBISS_MD03_VB
 
         /// <summary>
         /// Fills SerBuf from index 0 with count single bytes; callers read their result from SerBuf
-        /// afterwards, so any later write to SerBuf overwrites the reply.
+        /// afterwards, so any later write to SerBuf overwrites the reply. A failed read closes the
+        /// port, stops the timer and is thrown on to the caller.
         /// </summary>
         public void readBytes(object count)
         {
@@ -116,11 +131,11 @@ namespace USBISS_MD03_VB
                     ProjectData.SetProjectError(ex);
                     USB_ISS.Close();
                     Timer1.Enabled = false;
-                    CheckBoxDirection.Enabled = true;
-                    TrackBarMD03Accel.Enabled = true;
-                    TrackBarMD03Speed.Enabled = true;
+                    CheckBoxDirection.Enabled = false;
+                    TrackBarMD03Accel.Enabled = false;
+                    TrackBarMD03Speed.Enabled = false;
                     ProjectData.ClearProjectError();
-                    return;
+                    throw;
                 }
             }
         }

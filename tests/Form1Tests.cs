@@ -92,6 +92,9 @@ namespace USBISS_MD03_VB.Tests
             form.ComboBoxComPort.SelectedItem = link;
             Assert.Equal(new[] { "mode 0x60" }, Recorded());
             Assert.Equal(new[] { true, true, true, true }, Enabled());
+
+            form.ComboBoxComPort.SelectedItem = "/dev/ttyACMmissing";
+            Assert.Equal(new[] { false, false, false, false }, Enabled());
         }
 
         [Fact]
@@ -143,9 +146,15 @@ namespace USBISS_MD03_VB.Tests
         public void ReadTimeoutClosesPortAndStopsTimer()
         {
             Connect("--answer 1");
-            form.readBytes(1);
+            Tick();
             var port = (SerialPort)typeof(Form1).GetField("USB_ISS", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
             Assert.False(port.IsOpen);
+            Assert.False(form.Timer1.Enabled);
+            Assert.Equal("USB-ISS Rev :", form.LabelUsbIssVersion.Text);
+
+            // A board that does not answer the mode command leaves the timer stopped too.
+            form.ComboBoxComPort.SelectedIndex = -1;
+            form.ComboBoxComPort.SelectedItem = link;
             Assert.False(form.Timer1.Enabled);
         }
     }

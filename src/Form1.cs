@@ -118,13 +118,13 @@ namespace USBISS_MD03_VB
         /// afterwards, so any later write to SerBuf overwrites the reply. A failed read closes the
         /// port, stops the timer and is thrown on to the caller.
         /// </summary>
-        public void readBytes(object count)
+        public void readBytes(byte count)
         {
-            for (byte i = 0, loopTo = Conversions.ToByte(count); i < loopTo; i++)
+            for (byte i = 0; i < count; i++)
             {
                 try
                 {
-                    USB_ISS.Read(SerBuf, (int)i, 1);
+                    USB_ISS.Read(SerBuf, i, 1);
                 }
                 catch (Exception ex)
                 {

@@ -83,13 +83,13 @@ namespace USBISS_MD03_VB
         {
             try
             {
-                LabelUsbIssVersion.Text = Conversions.ToString(usbIssSoftwareValue());
-                LabelMD03SoftwareVersion.Text = Conversions.ToString(MD03SoftwareVersion());
-                LabelMD03Temp.Text = Conversions.ToString(MD03Temperature());
-                LabelMD03MotorCurrent.Text = Conversions.ToString(MD03MotorCurrent());
+                LabelUsbIssVersion.Text = usbIssSoftwareValue();
+                LabelMD03SoftwareVersion.Text = MD03SoftwareVersion();
+                LabelMD03Temp.Text = MD03Temperature();
+                LabelMD03MotorCurrent.Text = MD03MotorCurrent();
 
-                LabelMD03Speed.Text = Conversions.ToString(setMD03Speed());
-                LabelMD03Accel.Text = Conversions.ToString(setMD03Acceleration());
+                LabelMD03Speed.Text = setMD03Speed();
+                LabelMD03Accel.Text = setMD03Acceleration();
 
                 SetMD03Direction();
             }
@@ -140,7 +140,7 @@ namespace USBISS_MD03_VB
             }
         }
 
-        public object usbIssSoftwareValue()
+        public string usbIssSoftwareValue()
         {
             SerBuf[0] = USB_ISS_COMMAND;
             SerBuf[1] = ISS_VERSION;
@@ -150,7 +150,7 @@ namespace USBISS_MD03_VB
             return "USB-ISS Rev : " + Conversions.ToString(SerBuf[1]);
         }
 
-        public object MD03SoftwareVersion()
+        public string MD03SoftwareVersion()
         {                    
             SerBuf[0] = I2C_AD1;
             SerBuf[1] = MD03_READ;
@@ -163,7 +163,7 @@ namespace USBISS_MD03_VB
             return "MD03 Software Rev : " + Conversions.ToString(SerBuf[0]);
         }
 
-        public object MD03Temperature()
+        public string MD03Temperature()
         {                  
             SerBuf[0] = I2C_AD1;
             SerBuf[1] = MD03_READ;
@@ -174,7 +174,7 @@ namespace USBISS_MD03_VB
             return "Temperature : " + Conversions.ToString(SerBuf[0]);
         }
 
-        public object MD03MotorCurrent()
+        public string MD03MotorCurrent()
         {                    
             SerBuf[0] = I2C_AD1;
             SerBuf[1] = MD03_READ;
@@ -185,7 +185,7 @@ namespace USBISS_MD03_VB
             return "Motor Current : " + Conversions.ToString(SerBuf[0]);
         }
 
-        public object setMD03Acceleration()
+        public string setMD03Acceleration()
         {
             SerBuf[0] = I2C_AD1;
             SerBuf[1] = MD03_WRITE;
@@ -200,7 +200,7 @@ namespace USBISS_MD03_VB
             return "Acceleration : " + Conversions.ToString(TrackBarMD03Accel.Value);
         }
 
-        public object setMD03Speed()
+        public string setMD03Speed()
         {                    
             SerBuf[0] = I2C_AD1;
             SerBuf[1] = MD03_WRITE;

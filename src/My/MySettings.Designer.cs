@@ -16,7 +16,7 @@ namespace USBISS_MD03_VB.My
     {
         private static bool addedHandler;
 
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         [DebuggerNonUserCode()]
         public MySettings()

@@ -59,20 +59,15 @@ namespace USBISS_MD03_VB
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                // A port that does not open or answer the mode command leaves the timer and
-                // controls disabled, so nothing is written to it.
-                Timer1.Enabled = false;
-                CheckBoxDirection.Enabled = false;
-                TrackBarMD03Accel.Enabled = false;
-                TrackBarMD03Speed.Enabled = false;
                 ProjectData.ClearProjectError();
-                return;
             }
 
-            Timer1.Enabled = true;
-            CheckBoxDirection.Enabled = true;
-            TrackBarMD03Accel.Enabled = true;
-            TrackBarMD03Speed.Enabled = true;
+            // A port that does not open or answer the mode command is left closed, so the timer and
+            // controls stay disabled and nothing is written to it.
+            Timer1.Enabled = USB_ISS.IsOpen;
+            CheckBoxDirection.Enabled = USB_ISS.IsOpen;
+            TrackBarMD03Accel.Enabled = USB_ISS.IsOpen;
+            TrackBarMD03Speed.Enabled = USB_ISS.IsOpen;
         }
 
         /// <summary>
